@@ -1,0 +1,5 @@
+namespace TestProj;
+
+public partial class App : System.Windows.Application
+{
+}
